@@ -1,0 +1,239 @@
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+public partial class TouchSelect : MonoBehaviour
+{
+    public virtual void DoWindowvitK(int windowID)
+    {
+        scrollPosition = GUI.BeginScrollView(new Rect((float) 0, (float) 0, (float) LenghXvitK, (float) HeighYvitK), scrollPosition, new Rect((float) 0, (float) 0, (float) scrollsizeX, (float) scrollsizeY + 100));
+        GUI.Label(new Rect((float) 5, (float) l1, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line1vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l2, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line2vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l3, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line3vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l4, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line4vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l5, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line5vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l6, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line6vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l7, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line7vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l8, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line8vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l9, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line9vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l10, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line10vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l11, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line11vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l12, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line12vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l13, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line13vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l14, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line14vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l15, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line15vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l16, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line16vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l17, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line17vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l18, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line18vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l19, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line19vitK), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l20, (float) LenghXwvitK, (float) taille), RuntimeServices.op_Addition(string.Empty, Line20vitK), myStyle);
+        GUI.EndScrollView();
+        speedmvt = 0;
+        pointAobt2.position = Vector3.Lerp(pointAobt2.position, pointBobt2.position, time2);
+        pointAobt.position = Vector3.Lerp(pointAobt.position, pointBobt.position, time2);
+        if (GUI.Button(new Rect((float) CloseXvitK, (float) CloseYvitK, (float) CloseL, (float) Closel), "close"))
+        {
+            pointAobt2.position = pointAobt2pivot.position;
+            pointAobt.position = pointAobtpivot.position;
+            doWindowvitK = false;
+            showPicturevitK = false;
+        }
+    }
+
+    public virtual void DoWindowat32(int windowID)
+    {
+        scrollPosition = GUI.BeginScrollView(new Rect((float) 0, (float) 0, (float) LenghX, (float) HeighY), scrollPosition, new Rect((float) 0, (float) 0, (float) scrollsizeX, (float) scrollsizeY));
+        GUI.Label(new Rect((float) 5, (float) l1, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line1r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l2, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line2r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l3, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line3r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l4, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line4r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l5, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line5r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l6, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line6r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l7, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line7r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l8, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line8r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l9, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line9r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l10, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line10r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l11, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line11r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l12, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line12r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l13, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line13r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l14, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line14r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l15, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line15r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l16, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line16r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l17, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line17r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l18, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line18r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l19, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line19r), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l20, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line20r), myStyle);
+        GUI.EndScrollView();
+        pointAzoomout.position = pointBzoomout.position;
+        pointAzoomcross.position = pointAzoomcrosspivot.position;
+        speedmvt = 0;
+        pointAmenu.position = pointBmenu.position;
+        pointA.position = Vector3.Lerp(pointA.position, pointBat32.position, time);
+        pointAobt.position = Vector3.Lerp(pointAobt.position, pointBobt.position, time2);
+        if (GUI.Button(new Rect((float) CloseX, (float) CloseY, (float) CloseL, (float) Closel), "close"))
+        {
+            pointAmenu.position = pointAmenupivot.position;
+            pointA.position = pointAzoomcamdummy.position;
+            pointAobt.position = pointAobtpivot.position;
+            doWindowat32 = false;
+            showPictureat32 = false;
+            pointAhideunhideat32.position = pointAhideunhidepivot.position;
+            pointAmixerlargewindow.position = pointAhideunhidepivot.position;
+            pointAzoomout.position = pointAzoomoutpivot.position;
+            pointAzoomcross.position = pointBzoomcross.position;
+            cam2at32.enabled = false;
+            cam2at32full.enabled = false;
+            pointAmixer.position = pointBmixer.position;
+        }
+        if (GUI.Button(new Rect((float) (CloseX + SpaceX), (float) CloseY, (float) CloseL, (float) Closel), "Play"))
+        {
+            pointAhideunhideat32.position = pointAhideunhidepivot.position;
+            pointAmixerlargewindow.position = pointAhideunhidepivot.position;
+            pointAmixer.position = pointAmixerpivot.position;
+            cam2at32.enabled = true;
+            cam2at32full.enabled = false;
+            showPictureat32 = false;
+        }
+        if (GUI.Button(new Rect((float) (CloseX + SpaceY), (float) CloseY, (float) (CloseL + 10), (float) Closel), "Enlarge"))
+        {
+            pointAhideunhideat32.position = pointBhideunhideATIII.position;
+            pointAmixerlargewindow.position = pointBhideunhideATIII.position;
+            pointAmixer.position = pointAmixerpivot.position;
+            cam2at32.enabled = false;
+            cam2at32full.enabled = true;
+            doWindowat32 = true;
+            showPictureat32 = false;
+        }
+    }
+
+    public virtual void DoWindowvwf(int windowID)
+    {
+        scrollPosition = GUI.BeginScrollView(new Rect((float) 0, (float) 0, (float) LenghX, (float) HeighY), scrollPosition, new Rect((float) 0, (float) 0, (float) scrollsizeX, (float) scrollsizeY));
+        GUI.Label(new Rect((float) 5, (float) l1, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line1vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l2, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line2vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l3, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line3vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l4, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line4vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l5, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line5vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l6, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line6vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l7, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line7vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l8, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line8vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l9, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line9vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l10, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line10vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l11, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line11vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l12, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line12vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l13, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line13vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l14, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line14vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l15, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line15vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l16, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line16vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l17, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line17vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l18, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line18vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l19, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line19vwf), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l20, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line20vwf), myStyle);
+        GUI.EndScrollView();
+        pointAzoomout.position = pointBzoomout.position;
+        pointAzoomcross.position = pointAzoomcrosspivot.position;
+        speedmvt = 0;
+        pointAmenu.position = pointBmenu.position;
+        pointA.position = Vector3.Lerp(pointA.position, pointBvwf.position, time);
+        pointAobt.position = Vector3.Lerp(pointAobt.position, pointBobt.position, time2);
+        if (GUI.Button(new Rect((float) CloseX, (float) CloseY, (float) CloseL, (float) Closel), "close"))
+        {
+            pointAmenu.position = pointAmenupivot.position;
+            pointA.position = pointAzoomcamdummy.position;
+            pointAobt.position = pointAobtpivot.position;
+            pointAhideunhidevwf.position = pointAhideunhidepivot.position;
+            pointAmixerlargewindow.position = pointAhideunhidepivot.position;
+            doWindowvwf = false;
+            showPicturevwf = false;
+            pointAzoomout.position = pointAzoomoutpivot.position;
+            pointAzoomcross.position = pointBzoomcross.position;
+            cam2vwf.enabled = false;
+            cam2vwffull.enabled = false;
+            pointAmixer.position = pointBmixer.position;
+        }
+        if (GUI.Button(new Rect((float) (CloseX + SpaceX), (float) CloseY, (float) CloseL, (float) Closel), "Play"))
+        {
+            pointAhideunhidevwf.position = pointAhideunhidepivot.position;
+            pointAmixerlargewindow.position = pointAhideunhidepivot.position;
+            pointAmixer.position = pointAmixerpivot.position;
+            cam2vwf.enabled = true;
+            cam2vwffull.enabled = false;
+            showPicturevwf = false;
+        }
+        if (GUI.Button(new Rect((float) (CloseX + SpaceY), (float) CloseY, (float) (CloseL + 10), (float) Closel), "Enlarge"))
+        {
+            pointAhideunhidevwf.position = pointBhideunhideFVIII.position;
+            pointAmixerlargewindow.position = pointBhideunhideFVIII.position;
+            pointAmixer.position = pointAmixerpivot.position;
+            cam2vwf.enabled = false;
+            cam2vwffull.enabled = true;
+            doWindowvwf = true;
+            showPicturevwf = false;
+        }
+    }
+
+    public virtual void DoWindowhep(int windowID)
+    {
+        scrollPosition = GUI.BeginScrollView(new Rect((float) 0, (float) 0, (float) LenghX, (float) HeighY), scrollPosition, new Rect((float) 0, (float) 0, (float) scrollsizeX, (float) scrollsizeY));
+        GUI.Label(new Rect((float) 5, (float) l1, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line1hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l2, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line2hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l3, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line3hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l4, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line4hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l5, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line5hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l6, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line6hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l7, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line7hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l8, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line8hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l9, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line9hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l10, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line10hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l11, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line11hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l12, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line12hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l13, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line13hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l14, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line14hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l15, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line15hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l16, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line16hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l17, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line17hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l18, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line18hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l19, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line19hep), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l20, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line20hep), myStyle);
+        GUI.EndScrollView();
+        pointAzoomout.position = pointBzoomout.position;
+        pointAzoomcross.position = pointAzoomcrosspivot.position;
+        speedmvt = 0;
+        pointAmenu.position = pointBmenu.position;
+        pointA.position = Vector3.Lerp(pointA.position, pointBhep.position, time);
+        pointAobt.position = Vector3.Lerp(pointAobt.position, pointBobt.position, time2);
+        if (GUI.Button(new Rect((float) CloseX, (float) CloseY, (float) CloseL, (float) Closel), "close"))
+        {
+            pointAhideunhidehep.position = pointAhideunhidepivot.position;
+            pointAmixerlargewindow.position = pointAhideunhidepivot.position;
+            pointAmenu.position = pointAmenupivot.position;
+            pointA.position = pointAzoomcamdummy.position;
+            pointAobt.position = pointAobtpivot.position;
+            doWindowhep = false;
+            showPicturehep = false;
+            pointAzoomout.position = pointAzoomoutpivot.position;
+            pointAzoomcross.position = pointBzoomcross.position;
+            cam2hep.enabled = false;
+            cam2hepfull.enabled = false;
+            pointAmixer.position = pointBmixer.position;
+        }
+        if (GUI.Button(new Rect((float) (CloseX + SpaceX), (float) CloseY, (float) CloseL, (float) Closel), "Play"))
+        {
+            pointAhideunhidehep.position = pointAhideunhidepivot.position;
+            pointAmixerlargewindow.position = pointAhideunhidepivot.position;
+            pointAmixer.position = pointAmixerpivot.position;
+            cam2hep.enabled = true;
+            cam2hepfull.enabled = false;
+            showPicturek = false;
+        }
+        if (GUI.Button(new Rect((float) (CloseX + SpaceY), (float) CloseY, (float) (CloseL + 10), (float) Closel), "Enlarge"))
+        {
+            pointAhideunhidehep.position = pointBhideunhideATIII.position;
+            pointAmixerlargewindow.position = pointBhideunhideATIII.position;
+            pointAmixer.position = pointAmixerpivot.position;
+            cam2hep.enabled = false;
+            cam2hepfull.enabled = true;
+            doWindowhep = true;
+            showPicturehep = false;
+        }
+    }
+}
