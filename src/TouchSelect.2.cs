@@ -234,4 +234,70 @@ public partial class TouchSelect : MonoBehaviour
             showPictureXIIa2 = false;
         }
     }
+
+    public virtual void DoWindowX2(int windowID)
+    {
+        this.scrollPosition = GUI.BeginScrollView(new Rect((float)0, (float)0, (float)LenghX, (float)HeighY), this.scrollPosition, new Rect((float)0, (float)0, (float)scrollsizeX, (float)scrollsizeY));
+        GUI.Label(new Rect((float)5, (float)l1, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line1b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l2, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line2b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l3, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line3b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l4, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line4b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l5, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line5b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l6, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line6b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l7, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line7b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l8, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line8b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l9, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line9b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l10, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line10b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l11, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line11b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l12, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line12b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l13, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line13b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l14, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line14b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l15, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line15b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l16, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line16b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l17, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line17b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l18, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line18b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l19, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line19b), myStyle);
+        GUI.Label(new Rect((float)5, (float)l20, (float)LenghXw, (float)taille), RuntimeServices.op_Addition(string.Empty, Line20b), myStyle);
+        GUI.EndScrollView();
+        this.pointAzoomout.position = this.pointBzoomout.position;
+        this.pointAzoomcross.position = this.pointAzoomcrosspivot.position;
+        speedmvt = 0;
+        this.pointAmenu.position = this.pointBmenu.position;
+        this.pointA.position = Vector3.Lerp(this.pointA.position, this.pointB2.position, time);
+        this.pointAobt.position = Vector3.Lerp(this.pointAobt.position, this.pointBobt.position, time2);
+        if (GUI.Button(new Rect((float)CloseX, (float)CloseY, (float)CloseL, (float)Closel), "close"))
+        {
+            this.pointAmenu.position = this.pointAmenupivot.position;
+            this.pointA.position = this.pointAzoomcamdummy.position;
+            this.pointAobt.position = this.pointAobtpivot.position;
+            this.pointAhideunhideX2.position = this.pointAhideunhidepivot.position;
+            this.pointAmixerlargewindow.position = this.pointAhideunhidepivot.position;
+            doWindowX2 = false;
+            showPictureX2 = false;
+            this.pointAzoomout.position = this.pointAzoomoutpivot.position;
+            this.pointAzoomcross.position = this.pointBzoomcross.position;
+            this.cam2X2.enabled = false;
+            this.cam2X2full.enabled = false;
+            this.pointAmixer.position = this.pointBmixer.position;
+        }
+        if (GUI.Button(new Rect((float)(CloseX + SpaceX), (float)CloseY, (float)CloseL, (float)Closel), "Play"))
+        {
+            this.pointAhideunhideX2.position = this.pointAhideunhidepivot.position;
+            this.pointAmixerlargewindow.position = this.pointAhideunhidepivot.position;
+            this.pointAmixer.position = this.pointAmixerpivot.position;
+            this.cam2X2.enabled = true;
+            this.cam2X2full.enabled = false;
+            showPictureX2 = false;
+        }
+        if (GUI.Button(new Rect((float)(CloseX + SpaceY), (float)CloseY, (float)(CloseL + 10), (float)Closel), "Enlarge"))
+        {
+            this.pointAhideunhideX2.position = this.pointBhideunhideXa.position;
+            this.pointAmixerlargewindow.position = this.pointBhideunhideXa.position;
+            this.pointAmixer.position = this.pointAmixerpivot.position;
+            this.cam2X2.enabled = false;
+            this.cam2X2full.enabled = true;
+            doWindowX2 = true;
+            showPictureX2 = false;
+        }
+    }
 }

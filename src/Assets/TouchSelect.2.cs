@@ -236,4 +236,70 @@ public partial class TouchSelect : MonoBehaviour
             showPicturehep = false;
         }
     }
+
+    public virtual void DoWindowHC(int windowID)
+    {
+        scrollPosition = GUI.BeginScrollView(new Rect((float) 0, (float) 0, (float) LenghX, (float) HeighY), scrollPosition, new Rect((float) 0, (float) 0, (float) scrollsizeX, (float) scrollsizeY));
+        GUI.Label(new Rect((float) 5, (float) l1, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line1HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l2, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line2HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l3, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line3HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l4, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line4HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l5, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line5HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l6, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line6HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l7, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line7HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l8, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line8HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l9, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line9HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l10, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line10HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l11, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line11HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l12, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line12HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l13, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line13HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l14, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line14HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l15, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line15HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l16, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line16HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l17, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line17HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l18, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line18HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l19, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line19HC), myStyle);
+        GUI.Label(new Rect((float) 5, (float) l20, (float) LenghXw, (float) taille), RuntimeServices.op_Addition(string.Empty, Line20HC), myStyle);
+        GUI.EndScrollView();
+        pointAzoomout.position = pointBzoomout.position;
+        pointAzoomcross.position = pointAzoomcrosspivot.position;
+        speedmvt = 0;
+        pointAmenu.position = pointBmenu.position;
+        pointA.position = Vector3.Lerp(pointA.position, pointBhep.position, time);
+        pointAobt.position = Vector3.Lerp(pointAobt.position, pointBobt.position, time2);
+        if (GUI.Button(new Rect((float) CloseX, (float) CloseY, (float) CloseL, (float) Closel), "close"))
+        {
+            pointAhideunhideHC.position = pointAhideunhidepivot.position;
+            pointAmixerlargewindow.position = pointAhideunhidepivot.position;
+            pointAmenu.position = pointAmenupivot.position;
+            pointA.position = pointAzoomcamdummy.position;
+            pointAobt.position = pointAobtpivot.position;
+            doWindowHC = false;
+            showPictureHC = false;
+            pointAzoomout.position = pointAzoomoutpivot.position;
+            pointAzoomcross.position = pointBzoomcross.position;
+            cam2HC.enabled = false;
+            cam2HCfull.enabled = false;
+            pointAmixer.position = pointBmixer.position;
+        }
+        if (GUI.Button(new Rect((float) (CloseX + SpaceX), (float) CloseY, (float) CloseL, (float) Closel), "Play"))
+        {
+            pointAhideunhideHC.position = pointAhideunhidepivot.position;
+            pointAmixerlargewindow.position = pointAhideunhidepivot.position;
+            pointAmixer.position = pointAmixerpivot.position;
+            cam2HC.enabled = true;
+            cam2HCfull.enabled = false;
+            showPictureHC = false;
+        }
+        if (GUI.Button(new Rect((float) (CloseX + SpaceY), (float) CloseY, (float) (CloseL + 10), (float) Closel), "Enlarge"))
+        {
+            pointAhideunhideHC.position = pointBhideunhideATIII.position;
+            pointAmixerlargewindow.position = pointBhideunhideATIII.position;
+            pointAmixer.position = pointAmixerpivot.position;
+            cam2HC.enabled = false;
+            cam2HCfull.enabled = true;
+            doWindowHC = true;
+            showPictureHC = false;
+        }
+    }
 }

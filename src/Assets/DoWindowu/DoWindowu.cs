@@ -1,6 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
 public partial class TouchSelect : MonoBehaviour {
 
 	public virtual void DoWindowu(int windowID)
