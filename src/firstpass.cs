@@ -584,7 +584,7 @@ public partial class TouchSelect : MonoBehaviour
             GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindow, this.NameObject);
         }
         if (this.showPictureb) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexture);
+            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextureb);
         }
         if (this.showPicture2b) {
             GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2b);
@@ -763,7 +763,7 @@ public partial class TouchSelect : MonoBehaviour
         if (this.doWindowu) {
             GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowu, this.NameObjectu);
         }
-        if (this.showPicture) {
+        if (this.showPicturev) {
             GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturev);
         }
         if (this.showPicture2v) {
@@ -843,6 +843,15 @@ public partial class TouchSelect : MonoBehaviour
         }
         if (this.doWindowdim) {
             GUI.Window(0, new Rect((((float) ((Screen.width - this.LenghXdim) / 2))), (((float) ((Screen.height - this.HeighYdim) / 2))), ((float) this.LenghXdim), ((float) this.HeighYdim)), this.DoWindowdim, this.NameObjectdim);
+        }
+        if (this.showPictureVIII) {
+            GUI.Button(new Rect(((float) this.PicXVIII), ((float) this.PicYVIII), ((float) this.PicSizeXVIII), ((float) this.PicSizeYVIII)), this.aTextureVIII);
+        }
+        if (this.showPicture2VIII) {
+            GUI.Button(new Rect(((float) this.PicX2VIII), ((float) this.PicY2VIII), ((float) this.PicSizeX2VIII), ((float) this.PicSizeY2VIII)), this.aTexture2VIII);
+        }
+        if (this.doWindowVIII) {
+            GUI.Window(0, new Rect(((float) this.PosXVIII), ((float) this.PosYVIII), ((float) this.LenghXVIII), ((float) this.HeighYVIII)), this.DoWindowVIII, this.NameObjectVIII);
         }
         if (this.showPicturevitK) {
             GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturevitK);

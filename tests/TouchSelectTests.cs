@@ -125,6 +125,7 @@ public class TouchSelectTests
     [Theory]
     [InlineData("XIa2")]
     [InlineData("XIIa2")]
+    [InlineData("VIII")]
     public void NoteWindowClosesOrShowsMore(string window)
     {
         var touchSelect = Scene.Create(1024, 768);
@@ -139,6 +140,48 @@ public class TouchSelectTests
 
         Assert.DoesNotContain(Scene.Frame(touchSelect, null), c => c.kind == "Window");
         Assert.Equal(At(touchSelect, "pointApivot"), At(touchSelect, "pointA"));
+    }
+
+    [Fact]
+    public void VIIIWindowAndPicturesHaveTheirOwnPlaceAndSize()
+    {
+        var touchSelect = Scene.Create(1024, 768);
+        foreach (var (field, value) in new[] { ("doWindowVIII", "true"), ("Line1VIII", "first line"), ("showPictureVIII", "true"), ("showPicture2VIII", "true"),
+            ("PosXVIII", "300"), ("PicXVIII", "1"), ("PicYVIII", "2"), ("PicSizeXVIII", "3"), ("PicSizeYVIII", "4"),
+            ("PicX2VIII", "5"), ("PicY2VIII", "6"), ("PicSizeX2VIII", "7"), ("PicSizeY2VIII", "8") })
+        {
+            Scene.Set(touchSelect, field, value);
+        }
+        var drawn = Scene.Frame(touchSelect, null);
+
+        Assert.Equal((300f, 10f, 170f, 200f), Box(drawn, "Window", "Thrombomodulin"));
+        Assert.Contains(drawn, c => c.kind == "Label" && c.text == "first line");
+        Assert.Equal((1f, 2f, 3f, 4f), Box(drawn, "Button", "aTextureVIII"));
+        Assert.Equal((5f, 6f, 7f, 8f), Box(drawn, "Button", "aTexture2VIII"));
+    }
+
+    [Fact]
+    public void EachObjectsPictureFlagsShowItsOwnPictures()
+    {
+        var objects = new[] { "", "b", "c", "d", "e", "f", "g", "h", "i", "j", "k", "l", "m", "n", "o", "p", "q", "r", "s", "t", "u", "v", "w", "x", "y", "z",
+            "apt", "pt", "fibr", "dim", "VIII", "vitK", "at3", "coag", "anticoag", "fibrinolyse", "commun", "intrinsic", "extrinsic" };
+        foreach (var name in objects)
+        {
+            Assert.Equal(new[] { "aTexture" + name }, Pictures("showPicture" + name));
+            Assert.Equal(new[] { "aTexture2" + name }, Pictures("showPicture2" + name));
+        }
+        // These show both pictures with their first flag.
+        foreach (var name in new[] { "at32", "vwf", "hep", "hep2", "kall2", "XIa2", "XIIa2", "X2", "HC" })
+        {
+            Assert.Equal(new[] { "aTexture" + name, "aTexture2" + name }, Pictures("showPicture" + name));
+        }
+    }
+
+    private static string[] Pictures(string flag)
+    {
+        var touchSelect = Scene.Create(1024, 768);
+        Scene.Set(touchSelect, flag, "true");
+        return Scene.Frame(touchSelect, null).Select(c => c.text).ToArray();
     }
 
     private static void ShowsPlaysEnlargesAndCloses(string window, string lines, string point, string camera, string hide, string enlarge)
