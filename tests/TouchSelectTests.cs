@@ -108,9 +108,14 @@ public class TouchSelectTests
     {
         var touchSelect = Scene.Create(1024, 768);
         Scene.Set(touchSelect, "doWindow" + panel, "true");
+        for (var i = 1; i <= 20; i++)
+        {
+            Scene.Set(touchSelect, "Line" + i + panel, "line " + i);
+        }
         var drawn = Scene.Frame(touchSelect, null);
 
         Assert.Equal((112f, 84f, 800f, 600f), Box(drawn, "Window", name));
+        Assert.Equal(Enumerable.Range(1, 20).Select(i => ("line " + i, 30f * i)), drawn.Where(c => c.kind == "Label" && c.text != "").Select(c => (c.text, c.rect.y)));
         Assert.Equal((10f, 500f, 130f, 60f), Box(drawn, "Button", "close"));
         Assert.Equal(At(touchSelect, "pointBobt"), At(touchSelect, "pointAobt"));
         Assert.Equal(At(touchSelect, "pointBobt2"), At(touchSelect, "pointAobt2"));
@@ -195,9 +200,11 @@ public class TouchSelectTests
         Assert.Contains(drawn, c => c.kind == "Label" && c.text == "first line");
         Assert.Equal(At(touchSelect, point), At(touchSelect, "pointA"));
 
+        Scene.Set(touchSelect, "showPicture" + window, "true");
         Scene.Frame(touchSelect, "Play");
 
         Assert.Equal((true, false), Cameras(touchSelect, camera));
+        Assert.False((bool)Field(touchSelect, "showPicture" + window));
 
         Scene.Frame(touchSelect, "Enlarge");
 

@@ -223,7 +223,7 @@ public partial class TouchSelect : MonoBehaviour
             pointAmixer.position = pointAmixerpivot.position;
             cam2hep.enabled = true;
             cam2hepfull.enabled = false;
-            showPicturek = false;
+            showPicturehep = false;
         }
         if (GUI.Button(new Rect((float) (CloseX + SpaceY), (float) CloseY, (float) (CloseL + 10), (float) Closel), "Enlarge"))
         {

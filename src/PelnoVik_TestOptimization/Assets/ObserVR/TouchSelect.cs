@@ -17,18 +17,19 @@ public virtual  void DoWindowcoag (int windowID) {
 	GUI.Label (new Rect(5,l5, LenghXwcoag , taille),	string.Empty+Line5coag	,myStyle);
 	GUI.Label (new Rect(5,l6, LenghXwcoag , taille),	string.Empty+Line6coag	,myStyle);
 	GUI.Label (new Rect(5,l7, LenghXwcoag , taille),	string.Empty+Line7coag	,myStyle);
-	GUI.Label (new Rect(5,l8, LenghXwcoag , taille),	string.Empty+Line9coag	,myStyle);
-	GUI.Label (new Rect(5,l9, LenghXwcoag , taille),	string.Empty+Line10coag	,myStyle);
-	GUI.Label (new Rect(5,l10, LenghXwcoag , taille),	string.Empty+Line11coag	,myStyle);
-	GUI.Label (new Rect(5,l11, LenghXwcoag , taille),	string.Empty+Line12coag	,myStyle);
-	GUI.Label (new Rect(5,l12, LenghXwcoag , taille),	string.Empty+Line13coag,myStyle);
-	GUI.Label (new Rect(5,l13, LenghXwcoag , taille),	string.Empty+Line14coag ,myStyle);
-	GUI.Label (new Rect(5,l14, LenghXwcoag , taille),	string.Empty+Line15coag ,myStyle);
-	GUI.Label (new Rect(5,l15, LenghXwcoag , taille),	string.Empty+Line16coag ,myStyle);
-	GUI.Label (new Rect(5,l16, LenghXwcoag , taille),	string.Empty+Line17coag ,myStyle);
-	GUI.Label (new Rect(5,l17, LenghXwcoag , taille),	string.Empty+Line18coag ,myStyle);
-	GUI.Label (new Rect(5,l18, LenghXwcoag , taille),	string.Empty+Line19coag ,myStyle);
-	GUI.Label (new Rect(5,l19, LenghXwcoag , taille),	string.Empty+Line20coag	,myStyle);
+	GUI.Label (new Rect(5,l8, LenghXwcoag , taille),	string.Empty+Line8coag	,myStyle);
+	GUI.Label (new Rect(5,l9, LenghXwcoag , taille),	string.Empty+Line9coag	,myStyle);
+	GUI.Label (new Rect(5,l10, LenghXwcoag , taille),	string.Empty+Line10coag	,myStyle);
+	GUI.Label (new Rect(5,l11, LenghXwcoag , taille),	string.Empty+Line11coag	,myStyle);
+	GUI.Label (new Rect(5,l12, LenghXwcoag , taille),	string.Empty+Line12coag,myStyle);
+	GUI.Label (new Rect(5,l13, LenghXwcoag , taille),	string.Empty+Line13coag ,myStyle);
+	GUI.Label (new Rect(5,l14, LenghXwcoag , taille),	string.Empty+Line14coag ,myStyle);
+	GUI.Label (new Rect(5,l15, LenghXwcoag , taille),	string.Empty+Line15coag ,myStyle);
+	GUI.Label (new Rect(5,l16, LenghXwcoag , taille),	string.Empty+Line16coag ,myStyle);
+	GUI.Label (new Rect(5,l17, LenghXwcoag , taille),	string.Empty+Line17coag ,myStyle);
+	GUI.Label (new Rect(5,l18, LenghXwcoag , taille),	string.Empty+Line18coag ,myStyle);
+	GUI.Label (new Rect(5,l19, LenghXwcoag , taille),	string.Empty+Line19coag	,myStyle);
+	GUI.Label (new Rect(5,l20, LenghXwcoag , taille),	string.Empty+Line20coag	,myStyle);
 	GUI.EndScrollView ();
 	
 
@@ -231,7 +232,7 @@ public virtual  void DoWindowhep2 (int windowID) {
 
 		cam2hep2.enabled                    = 		true;
 		cam2hep2full.enabled                = 		false;
-		showPicturek = false;
+		showPicturehep2 = false;
 	}
 
 	if(   GUI.Button (new Rect ( CloseX +SpaceY , CloseY , CloseL+10 , Closel),"Enlarge")    ){
