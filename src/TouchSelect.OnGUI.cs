@@ -575,436 +575,436 @@ public partial class TouchSelect : MonoBehaviour
             GUI.skin = this.MenuSkin1;
         }
         if (this.showPicture) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexture);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexture);
         }
         if (this.showPicture2) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2);
         }
         if (this.doWindow) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindow, this.NameObject);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindow, this.NameObject);
         }
         if (this.showPictureb) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextureb);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextureb);
         }
         if (this.showPicture2b) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2b);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2b);
         }
         if (this.doWindowb) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowb, this.NameObjectb);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowb, this.NameObjectb);
         }
         if (this.showPicturec) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturec);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturec);
         }
         if (this.showPicture2c) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2c);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2c);
         }
         if (this.doWindowc) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowc, this.NameObjectc);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowc, this.NameObjectc);
         }
         if (this.showPictured) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextured);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextured);
         }
         if (this.showPicture2d) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2d);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2d);
         }
         if (this.doWindowd) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowd, this.NameObjectd);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowd, this.NameObjectd);
         }
         if (this.showPicturee) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturee);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturee);
         }
         if (this.showPicture2e) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2e);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2e);
         }
         if (this.doWindowe) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowe, this.NameObjecte);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowe, this.NameObjecte);
         }
         if (this.showPicturef) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturef);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturef);
         }
         if (this.showPicture2f) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2f);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2f);
         }
         if (this.doWindowf) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowf, this.NameObjectf);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowf, this.NameObjectf);
         }
         if (this.showPictureg) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextureg);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextureg);
         }
         if (this.showPicture2g) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2g);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2g);
         }
         if (this.doWindowg) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowg, this.NameObjectg);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowg, this.NameObjectg);
         }
         if (this.showPictureh) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextureh);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextureh);
         }
         if (this.showPicture2h) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2h);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2h);
         }
         if (this.doWindowh) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowh, this.NameObjecth);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowh, this.NameObjecth);
         }
         if (this.showPicturei) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturei);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturei);
         }
         if (this.showPicture2i) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2i);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2i);
         }
         if (this.doWindowi) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowi, this.NameObjecti);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowi, this.NameObjecti);
         }
         if (this.showPicturej) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturej);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturej);
         }
         if (this.showPicture2j) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2j);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2j);
         }
         if (this.doWindowj) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowj, this.NameObjectj);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowj, this.NameObjectj);
         }
         if (this.showPicturek) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturek);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturek);
         }
         if (this.showPicture2k) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2k);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2k);
         }
         if (this.doWindowk) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowk, this.NameObjectk);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowk, this.NameObjectk);
         }
         if (this.showPicturel) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturel);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturel);
         }
         if (this.showPicture2l) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2l);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2l);
         }
         if (this.doWindowl) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowl, this.NameObjectl);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowl, this.NameObjectl);
         }
         if (this.showPicturem) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturem);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturem);
         }
         if (this.showPicture2m) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2m);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2m);
         }
         if (this.doWindowm) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowm, this.NameObjectm);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowm, this.NameObjectm);
         }
         if (this.showPicturen) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturen);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturen);
         }
         if (this.showPicture2n) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2n);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2n);
         }
         if (this.doWindown) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindown, this.NameObjectn);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindown, this.NameObjectn);
         }
         if (this.showPictureo) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextureo);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextureo);
         }
         if (this.showPicture2o) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2o);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2o);
         }
         if (this.doWindowo) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowo, this.NameObjecto);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowo, this.NameObjecto);
         }
         if (this.showPicturep) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturep);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturep);
         }
         if (this.showPicture2p) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2p);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2p);
         }
         if (this.doWindowp) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowp, this.NameObjectp);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowp, this.NameObjectp);
         }
         if (this.showPictureq) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextureq);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextureq);
         }
         if (this.showPicture2q) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2q);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2q);
         }
         if (this.doWindowq) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowq, this.NameObjectq);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowq, this.NameObjectq);
         }
         if (this.showPicturer) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturer);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturer);
         }
         if (this.showPicture2r) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2r);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2r);
         }
         if (this.doWindowr) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowr, this.NameObjectr);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowr, this.NameObjectr);
         }
         if (this.showPictures) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextures);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextures);
         }
         if (this.showPicture2s) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2s);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2s);
         }
         if (this.doWindows) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindows, this.NameObjects);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindows, this.NameObjects);
         }
         if (this.showPicturet) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturet);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturet);
         }
         if (this.showPicture2t) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2t);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2t);
         }
         if (this.doWindowt) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowt, this.NameObjectt);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowt, this.NameObjectt);
         }
         if (this.showPictureu) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextureu);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextureu);
         }
         if (this.showPicture2u) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2u);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2u);
         }
         if (this.doWindowu) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowu, this.NameObjectu);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowu, this.NameObjectu);
         }
         if (this.showPicturev) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturev);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturev);
         }
         if (this.showPicture2v) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2v);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2v);
         }
         if (this.doWindowv) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowv, this.NameObjectv);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowv, this.NameObjectv);
         }
         if (this.showPicturew) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturew);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturew);
         }
         if (this.showPicture2w) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2w);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2w);
         }
         if (this.doWindoww) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindoww, this.NameObjectw);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindoww, this.NameObjectw);
         }
         if (this.showPicturex) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturex);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturex);
         }
         if (this.showPicture2x) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2x);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2x);
         }
         if (this.doWindowx) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowx, this.NameObjectx);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowx, this.NameObjectx);
         }
         if (this.showPicturey) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturey);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturey);
         }
         if (this.showPicture2y) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2y);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2y);
         }
         if (this.doWindowy) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowy, this.NameObjecty);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowy, this.NameObjecty);
         }
         if (this.showPicturez) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturez);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturez);
         }
         if (this.showPicture2z) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2z);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2z);
         }
         if (this.doWindowz) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowz, this.NameObjectz);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowz, this.NameObjectz);
         }
         if (this.showPictureapt) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextureapt);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextureapt);
         }
         if (this.showPicture2apt) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2apt);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2apt);
         }
         if (this.doWindowapt) {
-            GUI.Window(0, new Rect((((float) ((Screen.width - this.LenghXapt) / 2))), (((float) ((Screen.height - this.HeighYapt) / 2))), ((float) this.LenghXapt), ((float) this.HeighYapt)), this.DoWindowapt, this.NameObjectapt);
+            GUI.Window(0, new Rect((Screen.width - this.LenghXapt) / 2, (Screen.height - this.HeighYapt) / 2, this.LenghXapt, this.HeighYapt), this.DoWindowapt, this.NameObjectapt);
         }
         if (this.showPicturept) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturept);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturept);
         }
         if (this.showPicture2pt) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2pt);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2pt);
         }
         if (this.doWindowpt) {
-            GUI.Window(0, new Rect((((float) ((Screen.width - this.LenghXpt) / 2))), (((float) ((Screen.height - this.HeighYpt) / 2))), ((float) this.LenghXpt), ((float) this.HeighYpt)), this.DoWindowpt, this.NameObjectpt);
+            GUI.Window(0, new Rect((Screen.width - this.LenghXpt) / 2, (Screen.height - this.HeighYpt) / 2, this.LenghXpt, this.HeighYpt), this.DoWindowpt, this.NameObjectpt);
         }
         if (this.showPicturefibr) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturefibr);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturefibr);
         }
         if (this.showPicture2fibr) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2fibr);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2fibr);
         }
         if (this.doWindowfibr) {
-            GUI.Window(0, new Rect((((float) ((Screen.width - this.LenghXfibr) / 2))), (((float) ((Screen.height - this.HeighYfibr) / 2))), ((float) this.LenghXfibr), ((float) this.HeighYfibr)), this.DoWindowfibr, this.NameObjectfibr);
+            GUI.Window(0, new Rect((Screen.width - this.LenghXfibr) / 2, (Screen.height - this.HeighYfibr) / 2, this.LenghXfibr, this.HeighYfibr), this.DoWindowfibr, this.NameObjectfibr);
         }
         if (this.showPicturedim) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturedim);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturedim);
         }
         if (this.showPicture2dim) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2dim);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2dim);
         }
         if (this.doWindowdim) {
-            GUI.Window(0, new Rect((((float) ((Screen.width - this.LenghXdim) / 2))), (((float) ((Screen.height - this.HeighYdim) / 2))), ((float) this.LenghXdim), ((float) this.HeighYdim)), this.DoWindowdim, this.NameObjectdim);
+            GUI.Window(0, new Rect((Screen.width - this.LenghXdim) / 2, (Screen.height - this.HeighYdim) / 2, this.LenghXdim, this.HeighYdim), this.DoWindowdim, this.NameObjectdim);
         }
         if (this.showPictureVIII) {
-            GUI.Button(new Rect(((float) this.PicXVIII), ((float) this.PicYVIII), ((float) this.PicSizeXVIII), ((float) this.PicSizeYVIII)), this.aTextureVIII);
+            GUI.Button(new Rect(this.PicXVIII, this.PicYVIII, this.PicSizeXVIII, this.PicSizeYVIII), this.aTextureVIII);
         }
         if (this.showPicture2VIII) {
-            GUI.Button(new Rect(((float) this.PicX2VIII), ((float) this.PicY2VIII), ((float) this.PicSizeX2VIII), ((float) this.PicSizeY2VIII)), this.aTexture2VIII);
+            GUI.Button(new Rect(this.PicX2VIII, this.PicY2VIII, this.PicSizeX2VIII, this.PicSizeY2VIII), this.aTexture2VIII);
         }
         if (this.doWindowVIII) {
-            GUI.Window(0, new Rect(((float) this.PosXVIII), ((float) this.PosYVIII), ((float) this.LenghXVIII), ((float) this.HeighYVIII)), this.DoWindowVIII, this.NameObjectVIII);
+            GUI.Window(0, new Rect(this.PosXVIII, this.PosYVIII, this.LenghXVIII, this.HeighYVIII), this.DoWindowVIII, this.NameObjectVIII);
         }
         if (this.showPicturevitK) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturevitK);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturevitK);
         }
         if (this.showPicture2vitK) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2vitK);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2vitK);
         }
         if (this.doWindowvitK) {
-            GUI.Window(0, new Rect((((float) ((Screen.width - this.LenghXvitK) / 2))), (((float) ((Screen.height - this.HeighYvitK) / 2))), ((float) this.LenghXvitK), ((float) this.HeighYvitK)), this.DoWindowvitK, this.NameObjectvitK);
+            GUI.Window(0, new Rect((Screen.width - this.LenghXvitK) / 2, (Screen.height - this.HeighYvitK) / 2, this.LenghXvitK, this.HeighYvitK), this.DoWindowvitK, this.NameObjectvitK);
         }
         if (this.showPictureat3) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextureat3);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextureat3);
         }
         if (this.showPicture2at3) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2at3);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2at3);
         }
         if (this.doWindowat3) {
-            GUI.Window(0, new Rect((((float) ((Screen.width - this.LenghXat3) / 2))), (((float) ((Screen.height - this.HeighYat3) / 2))), ((float) this.LenghXat3), ((float) this.HeighYat3)), this.DoWindowat3, this.NameObjectat3);
+            GUI.Window(0, new Rect((Screen.width - this.LenghXat3) / 2, (Screen.height - this.HeighYat3) / 2, this.LenghXat3, this.HeighYat3), this.DoWindowat3, this.NameObjectat3);
         }
         if (this.showPictureat32) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextureat32);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextureat32);
         }
         if (this.showPictureat32) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2at32);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2at32);
         }
         if (this.doWindowat32) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowat32, this.NameObjectat32);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowat32, this.NameObjectat32);
         }
         if (this.showPicturevwf) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturevwf);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturevwf);
         }
         if (this.showPicturevwf) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2vwf);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2vwf);
         }
         if (this.doWindowvwf) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowvwf, this.NameObjectvwf);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowvwf, this.NameObjectvwf);
         }
         if (this.showPicturehep) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturehep);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturehep);
         }
         if (this.showPicturehep) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2hep);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2hep);
         }
         if (this.doWindowhep) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowhep, this.NameObjecthep);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowhep, this.NameObjecthep);
         }
         if (this.showPicturecoag) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturecoag);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturecoag);
         }
         if (this.showPicture2coag) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2coag);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2coag);
         }
         if (this.doWindowcoag) {
-            GUI.Window(0, new Rect((((float) ((Screen.width - this.LenghXcoag) / 2))), (((float) ((Screen.height - this.HeighYcoag) / 2))), ((float) this.LenghXcoag), ((float) this.HeighYcoag)), this.DoWindowcoag, this.NameObjectcoag);
+            GUI.Window(0, new Rect((Screen.width - this.LenghXcoag) / 2, (Screen.height - this.HeighYcoag) / 2, this.LenghXcoag, this.HeighYcoag), this.DoWindowcoag, this.NameObjectcoag);
         }
         if (this.showPictureanticoag) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextureanticoag);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextureanticoag);
         }
         if (this.showPicture2anticoag) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2anticoag);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2anticoag);
         }
         if (this.doWindowanticoag) {
-            GUI.Window(0, new Rect((((float) ((Screen.width - this.LenghXanticoag) / 2))), (((float) ((Screen.height - this.HeighYanticoag) / 2))), ((float) this.LenghXanticoag), ((float) this.HeighYanticoag)), this.DoWindowanticoag, this.NameObjectanticoag);
+            GUI.Window(0, new Rect((Screen.width - this.LenghXanticoag) / 2, (Screen.height - this.HeighYanticoag) / 2, this.LenghXanticoag, this.HeighYanticoag), this.DoWindowanticoag, this.NameObjectanticoag);
         }
         if (this.showPicturefibrinolyse) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturefibrinolyse);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturefibrinolyse);
         }
         if (this.showPicture2fibrinolyse) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2fibrinolyse);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2fibrinolyse);
         }
         if (this.doWindowfibrinolyse) {
-            GUI.Window(0, new Rect((((float) ((Screen.width - this.LenghXfibrinolyse) / 2))), (((float) ((Screen.height - this.HeighYfibrinolyse) / 2))), ((float) this.LenghXfibrinolyse), ((float) this.HeighYfibrinolyse)), this.DoWindowfibrinolyse, this.NameObjectfibrinolyse);
+            GUI.Window(0, new Rect((Screen.width - this.LenghXfibrinolyse) / 2, (Screen.height - this.HeighYfibrinolyse) / 2, this.LenghXfibrinolyse, this.HeighYfibrinolyse), this.DoWindowfibrinolyse, this.NameObjectfibrinolyse);
         }
         if (this.showPicturehep2) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturehep2);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturehep2);
         }
         if (this.showPicturehep2) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2hep2);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2hep2);
         }
         if (this.doWindowhep2) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowhep2, this.NameObjecthep2);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowhep2, this.NameObjecthep2);
         }
         if (this.showPicturecommun) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturecommun);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturecommun);
         }
         if (this.showPicture2commun) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2commun);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2commun);
         }
         if (this.doWindowcommun) {
-            GUI.Window(0, new Rect((((float) ((Screen.width - this.LenghXcommun) / 2))), (((float) ((Screen.height - this.HeighYcommun) / 2))), ((float) this.LenghXcommun), ((float) this.HeighYcommun)), this.DoWindowcommun, this.NameObjectcommun);
+            GUI.Window(0, new Rect((Screen.width - this.LenghXcommun) / 2, (Screen.height - this.HeighYcommun) / 2, this.LenghXcommun, this.HeighYcommun), this.DoWindowcommun, this.NameObjectcommun);
         }
         if (this.showPictureintrinsic) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextureintrinsic);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextureintrinsic);
         }
         if (this.showPicture2intrinsic) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2intrinsic);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2intrinsic);
         }
         if (this.doWindowintrinsic) {
-            GUI.Window(0, new Rect((((float) ((Screen.width - this.LenghXintrinsic) / 2))), (((float) ((Screen.height - this.HeighYintrinsic) / 2))), ((float) this.LenghXintrinsic), ((float) this.HeighYintrinsic)), this.DoWindowintrinsic, this.NameObjectintrinsic);
+            GUI.Window(0, new Rect((Screen.width - this.LenghXintrinsic) / 2, (Screen.height - this.HeighYintrinsic) / 2, this.LenghXintrinsic, this.HeighYintrinsic), this.DoWindowintrinsic, this.NameObjectintrinsic);
         }
         if (this.showPictureextrinsic) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextureextrinsic);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextureextrinsic);
         }
         if (this.showPicture2extrinsic) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2extrinsic);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2extrinsic);
         }
         if (this.doWindowextrinsic) {
-            GUI.Window(0, new Rect((((float) ((Screen.width - this.LenghXextrinsic) / 2))), (((float) ((Screen.height - this.HeighYextrinsic) / 2))), ((float) this.LenghXextrinsic), ((float) this.HeighYextrinsic)), this.DoWindowextrinsic, this.NameObjectextrinsic);
+            GUI.Window(0, new Rect((Screen.width - this.LenghXextrinsic) / 2, (Screen.height - this.HeighYextrinsic) / 2, this.LenghXextrinsic, this.HeighYextrinsic), this.DoWindowextrinsic, this.NameObjectextrinsic);
         }
         if (this.showPicturekall2) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTexturekall2);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTexturekall2);
         }
         if (this.showPicturekall2) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2kall2);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2kall2);
         }
         if (this.doWindowkall2) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowkall2, this.NameObjectkall2);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowkall2, this.NameObjectkall2);
         }
         if (this.showPictureXIa2) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextureXIa2);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextureXIa2);
         }
         if (this.showPictureXIa2) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2XIa2);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2XIa2);
         }
         if (this.doWindowXIa2) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowXIa2, this.NameObjectXIa2);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowXIa2, this.NameObjectXIa2);
         }
         if (this.showPictureXIIa2) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextureXIIa2);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextureXIIa2);
         }
         if (this.showPictureXIIa2) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2XIIa2);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2XIIa2);
         }
         if (this.doWindowXIIa2) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowXIIa2, this.NameObjectXIIa2);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowXIIa2, this.NameObjectXIIa2);
         }
         if (this.showPictureX2) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextureX2);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextureX2);
         }
         if (this.showPictureX2) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2X2);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2X2);
         }
         if (this.doWindowX2) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowX2, this.NameObjectX2);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowX2, this.NameObjectX2);
         }
         if (this.showPictureHC) {
-            GUI.Button(new Rect(((float) this.PicX), ((float) this.PicY), ((float) this.PicSizeX), ((float) this.PicSizeY)), this.aTextureHC);
+            GUI.Button(new Rect(this.PicX, this.PicY, this.PicSizeX, this.PicSizeY), this.aTextureHC);
         }
         if (this.showPictureHC) {
-            GUI.Button(new Rect(((float) this.PicX2), ((float) this.PicY2), ((float) this.PicSizeX2), ((float) this.PicSizeY2)), this.aTexture2HC);
+            GUI.Button(new Rect(this.PicX2, this.PicY2, this.PicSizeX2, this.PicSizeY2), this.aTexture2HC);
         }
         if (this.doWindowHC) {
-            GUI.Window(0, new Rect(((float) this.PosX), ((float) this.PosY), ((float) this.LenghX), ((float) this.HeighY)), this.DoWindowHC, this.NameObjectHC);
+            GUI.Window(0, new Rect(this.PosX, this.PosY, this.LenghX, this.HeighY), this.DoWindowHC, this.NameObjectHC);
         }
     }
 }
