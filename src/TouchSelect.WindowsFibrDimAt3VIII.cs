@@ -9,7 +9,7 @@ public partial class TouchSelect : MonoBehaviour
 			GUI.Label (new Rect (5, l1, LenghXwfibr, taille), string.Empty + Line1fibr,myStyle);
             GUI.Label(new Rect(5, l2, LenghXwfibr, taille),  string.Empty + Line2fibr,myStyle);
             GUI.Label(new Rect(5, l3, LenghXwfibr, taille),  string.Empty + Line3fibr, myStyle);
-            GUI.Label(new Rect(5, l4, LenghXfibr, taille),   string.Empty + Line4fibr, myStyle);
+            GUI.Label(new Rect(5, l4, LenghXwfibr, taille),  string.Empty + Line4fibr, myStyle);
             GUI.Label(new Rect(5, l5, LenghXwfibr, taille),  string.Empty + Line5fibr, myStyle);
             GUI.Label(new Rect(5, l6, LenghXwfibr, taille),  string.Empty + Line6fibr, myStyle);
             GUI.Label(new Rect(5, l7, LenghXwfibr, taille),  string.Empty + Line7fibr, myStyle);
@@ -74,8 +74,8 @@ pointAobt.position = pointAobtpivot.position;
         GUI.Label(new Rect(5, l16, LenghXwdim, taille), string.Empty + Line16dim, myStyle);
         GUI.Label(new Rect(5, l17, LenghXwdim, taille), string.Empty + Line17dim, myStyle);
         GUI.Label(new Rect(5, l18, LenghXwdim, taille), string.Empty + Line18dim, myStyle);
-        GUI.Label(new Rect(5, l19, LenghXdim, taille), string.Empty + Line19dim, myStyle);
-        GUI.Label(new Rect(5, l20, LenghXdim, taille), string.Empty + Line20dim, myStyle);
+        GUI.Label(new Rect(5, l19, LenghXwdim, taille), string.Empty + Line19dim, myStyle);
+        GUI.Label(new Rect(5, l20, LenghXwdim, taille), string.Empty + Line20dim, myStyle);
     
         GUI.EndScrollView();
 

@@ -116,6 +116,7 @@ public class TouchSelectTests
 
         Assert.Equal((112f, 84f, 800f, 600f), Box(drawn, "Window", name));
         Assert.Equal(Enumerable.Range(1, 20).Select(i => ("line " + i, 30f * i)), drawn.Where(c => c.kind == "Label" && c.text != "").Select(c => (c.text, c.rect.y)));
+        Assert.All(drawn.Where(c => c.kind == "Label"), c => Assert.Equal((int)Field(touchSelect, "LenghXw" + panel), c.rect.width));
         Assert.Equal((10f, 500f, 130f, 60f), Box(drawn, "Button", "close"));
         Assert.Equal(At(touchSelect, "pointBobt"), At(touchSelect, "pointAobt"));
         Assert.Equal(At(touchSelect, "pointBobt2"), At(touchSelect, "pointAobt2"));
